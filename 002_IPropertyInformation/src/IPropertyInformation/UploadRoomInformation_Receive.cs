@@ -1,0 +1,91 @@
+#pragma warning disable 1591
+
+namespace IPropertyInformation {
+    
+    /// <summary>
+    /// UploadRoomInformation_Receive
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class UploadRoomInformation_Receive : System.Activities.Presentation.Toolbox.ActivityTemplateFactory<System.ServiceModel.Activities.Receive>, System.ComponentModel.ISupportInitialize {
+        
+        private bool _contentLoaded;
+        
+        /// <summary>
+        /// UploadRoomInformation_Receive
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("XamlBuildTask", "4.0.0.0")]
+        public UploadRoomInformation_Receive() {
+            this.InitializeComponent();
+        }
+        
+        /// <summary>
+        /// InitializeComponent
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("XamlBuildTask", "4.0.0.0")]
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            bool isCompilerGeneratedTypeArg0 = false;
+            if (isCompilerGeneratedTypeArg0) { return; }
+            string resourceLocater = this.FindResource();
+            System.IO.Stream contentStream = 
+                typeof(UploadRoomInformation_Receive).Assembly.GetManifestResourceStream(resourceLocater);
+            System.Xml.XmlReader xamlReader = null;
+            System.Xaml.XamlReader xamlReaderReader = null;
+            System.Xaml.XamlObjectWriter xamlObjectWriter = null;
+            try {
+                System.Xaml.XamlSchemaContext schemaContext = XamlStaticHelperNamespace._XamlStaticHelper.SchemaContext;
+                xamlReader = System.Xml.XmlReader.Create(contentStream);
+                System.Xaml.XamlXmlReaderSettings xamlXmlReaderSettings = new System.Xaml.XamlXmlReaderSettings();
+                xamlXmlReaderSettings.LocalAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+                xamlXmlReaderSettings.AllowProtectedMembersOnRoot = true;
+                xamlReaderReader = new System.Xaml.XamlXmlReader(xamlReader, schemaContext, xamlXmlReaderSettings);
+                System.Xaml.XamlObjectWriterSettings xamlXamlObjectWriterSettings = new System.Xaml.XamlObjectWriterSettings();
+                xamlXamlObjectWriterSettings.RootObjectInstance = this;
+                xamlXamlObjectWriterSettings.AccessLevel = System.Xaml.Permissions.XamlAccessLevel.PrivateAccessTo(typeof(UploadRoomInformation_Receive));
+                xamlObjectWriter = new System.Xaml.XamlObjectWriter(schemaContext, xamlXamlObjectWriterSettings);
+                System.Xaml.XamlServices.Transform(xamlReaderReader, xamlObjectWriter);
+            }
+            finally {
+                if ((xamlReader != null)) {
+                    ((System.IDisposable)(xamlReader)).Dispose();
+                }
+                if ((xamlReaderReader != null)) {
+                    ((System.IDisposable)(xamlReaderReader)).Dispose();
+                }
+                if ((xamlObjectWriter != null)) {
+                    ((System.IDisposable)(xamlObjectWriter)).Dispose();
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("XamlBuildTask", "4.0.0.0")]
+        private string FindResource() {
+            System.Reflection.Assembly thisAsm = typeof(UploadRoomInformation_Receive).Assembly;
+            string[] resources = thisAsm.GetManifestResourceNames();
+            int i = 0;
+            for (; (i < resources.Length); i = (i + 1)) {
+                string current = resources[i];
+                if ((current.Contains(".UploadRoomInformation_Receive.g.xaml") 
+                            || current.Equals("UploadRoomInformation_Receive.g.xaml"))) {
+                    return current;
+                }
+            }
+            throw new System.InvalidOperationException("Resource not found.");
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("XamlBuildTask", "4.0.0.0")]
+        void System.ComponentModel.ISupportInitialize.BeginInit() {
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("XamlBuildTask", "4.0.0.0")]
+        void System.ComponentModel.ISupportInitialize.EndInit() {
+            this.InitializeComponent();
+        }
+    }
+}
+
+#pragma warning restore 1591
