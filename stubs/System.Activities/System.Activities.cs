@@ -41,7 +41,7 @@ namespace System.Activities
         public T Get(ActivityContext context) => _value;
     }
 
-    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    [AttributeUsage(AttributeTargets.Property)]
     public sealed class RequiredArgumentAttribute : Attribute { }
 
     public class InvalidWorkflowException : Exception
