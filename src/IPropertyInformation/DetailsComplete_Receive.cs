@@ -28,33 +28,31 @@ namespace IPropertyInformation {
                 return;
             }
             _contentLoaded = true;
-            bool isCompilerGeneratedTypeArg0 = false;
-            if (isCompilerGeneratedTypeArg0) { return; }
             string resourceLocater = this.FindResource();
             System.IO.Stream contentStream = 
                 typeof(DetailsComplete_Receive).Assembly.GetManifestResourceStream(resourceLocater);
-            System.Xml.XmlReader xamlReader = null;
-            System.Xaml.XamlReader xamlReaderReader = null;
+            System.Xml.XmlReader xmlReader = null;
+            System.Xaml.XamlReader xamlReader = null;
             System.Xaml.XamlObjectWriter xamlObjectWriter = null;
             try {
                 System.Xaml.XamlSchemaContext schemaContext = XamlStaticHelperNamespace._XamlStaticHelper.SchemaContext;
-                xamlReader = System.Xml.XmlReader.Create(contentStream);
+                xmlReader = System.Xml.XmlReader.Create(contentStream);
                 System.Xaml.XamlXmlReaderSettings xamlXmlReaderSettings = new System.Xaml.XamlXmlReaderSettings();
                 xamlXmlReaderSettings.LocalAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 xamlXmlReaderSettings.AllowProtectedMembersOnRoot = true;
-                xamlReaderReader = new System.Xaml.XamlXmlReader(xamlReader, schemaContext, xamlXmlReaderSettings);
+                xamlReader = new System.Xaml.XamlXmlReader(xmlReader, schemaContext, xamlXmlReaderSettings);
                 System.Xaml.XamlObjectWriterSettings xamlXamlObjectWriterSettings = new System.Xaml.XamlObjectWriterSettings();
                 xamlXamlObjectWriterSettings.RootObjectInstance = this;
                 xamlXamlObjectWriterSettings.AccessLevel = System.Xaml.Permissions.XamlAccessLevel.PrivateAccessTo(typeof(DetailsComplete_Receive));
                 xamlObjectWriter = new System.Xaml.XamlObjectWriter(schemaContext, xamlXamlObjectWriterSettings);
-                System.Xaml.XamlServices.Transform(xamlReaderReader, xamlObjectWriter);
+                System.Xaml.XamlServices.Transform(xamlReader, xamlObjectWriter);
             }
             finally {
+                if ((xmlReader != null)) {
+                    xmlReader.Dispose();
+                }
                 if ((xamlReader != null)) {
                     ((System.IDisposable)(xamlReader)).Dispose();
-                }
-                if ((xamlReaderReader != null)) {
-                    ((System.IDisposable)(xamlReaderReader)).Dispose();
                 }
                 if ((xamlObjectWriter != null)) {
                     ((System.IDisposable)(xamlObjectWriter)).Dispose();
@@ -66,8 +64,7 @@ namespace IPropertyInformation {
         private string FindResource() {
             System.Reflection.Assembly thisAsm = typeof(DetailsComplete_Receive).Assembly;
             string[] resources = thisAsm.GetManifestResourceNames();
-            int i = 0;
-            for (; (i < resources.Length); i = (i + 1)) {
+            for (int i = 0; (i < resources.Length); i = (i + 1)) {
                 string current = resources[i];
                 if ((current.Contains(".DetailsComplete_Receive.g.xaml") 
                             || current.Equals("DetailsComplete_Receive.g.xaml"))) {
