@@ -73,17 +73,17 @@ namespace XamlStaticHelperNamespace {
             return asmList;
         }
         
-        private static System.Reflection.Assembly Load(string assemblyNameVal) {
-            System.Reflection.AssemblyName assemblyName = new System.Reflection.AssemblyName(assemblyNameVal);
-            byte[] pkt = assemblyName.GetPublicKeyToken();
+        private static System.Reflection.Assembly Load(string assemblyFullName) {
+            System.Reflection.AssemblyName assemblyName = new System.Reflection.AssemblyName(assemblyFullName);
+            byte[] publicKeyToken = assemblyName.GetPublicKeyToken();
             System.Reflection.Assembly asm = null;
             try {
                 asm = System.Reflection.Assembly.Load(assemblyName.FullName);
             }
             catch (System.Exception ) {
                 System.Reflection.AssemblyName approxAssemblyName = new System.Reflection.AssemblyName(assemblyName.Name);
-                if ((pkt != null)) {
-                    approxAssemblyName.SetPublicKeyToken(pkt);
+                if ((publicKeyToken != null)) {
+                    approxAssemblyName.SetPublicKeyToken(publicKeyToken);
                 }
                 asm = System.Reflection.Assembly.Load(approxAssemblyName);
             }
